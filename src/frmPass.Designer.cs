@@ -36,7 +36,6 @@ namespace RX_Editor_ver_1_0
             // 
             this.txt_NewPass.Location = new System.Drawing.Point(15, 60);
             this.txt_NewPass.MaxLength = 10;
-            this.txt_NewPass.Multiline = true;
             this.txt_NewPass.Name = "txt_NewPass";
             this.txt_NewPass.Size = new System.Drawing.Size(133, 25);
             this.txt_NewPass.TabIndex = 3;
@@ -56,7 +55,6 @@ namespace RX_Editor_ver_1_0
             // 
             this.txt_RepeadPass.Location = new System.Drawing.Point(15, 120);
             this.txt_RepeadPass.MaxLength = 10;
-            this.txt_RepeadPass.Multiline = true;
             this.txt_RepeadPass.Name = "txt_RepeadPass";
             this.txt_RepeadPass.Size = new System.Drawing.Size(133, 25);
             this.txt_RepeadPass.TabIndex = 6;
