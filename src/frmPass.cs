@@ -17,12 +17,14 @@ namespace RX_Editor_ver_1_0
                 {
                     MessageBox.Show("Файл конфигурации повреждён", "Config", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Close();
+                    return;
                 }
             }
             catch
             {
                 MessageBox.Show("Нет файла конфигурации", "Config", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Close();
+                return;
             }
 
             txt_NewPass.UseSystemPasswordChar = true;
