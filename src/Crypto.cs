@@ -23,7 +23,7 @@ namespace RX_Editor_ver_1_0
                 csEncrypt.Write(ENC, 0, ENC.Length);
                 csEncrypt.Close();
 
-                return msEncrypt.ToArray(); ;
+                return msEncrypt.ToArray();
             }
 
         }
@@ -48,7 +48,7 @@ namespace RX_Editor_ver_1_0
                 csDecrypt.Write(DEC, 0, DEC.Length);
                 csDecrypt.Close();
 
-                return msDecrypt.ToArray(); ;
+                return msDecrypt.ToArray();
             }
         }
     }
